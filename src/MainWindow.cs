@@ -18,15 +18,15 @@ namespace TabControlAddUserControls
             // The tab header is the clicked button's x:Name, so renaming a button in the XAML
             // renames its tabs too. The cast yields null for a non-RadButton sender and then
             // throws.
-            AddTab((sender as RadButton).Name.ToString(), new FirstControl());
+            AddTab((sender as RadButton).Name, new FirstControl());
         }
         private void second_Click(object sender, RoutedEventArgs e)
         {
-            AddTab((sender as RadButton).Name.ToString(), new SecondControl());
+            AddTab((sender as RadButton).Name, new SecondControl());
         }
         private void third_Click(object sender, RoutedEventArgs e)
         {
-            AddTab((sender as RadButton).Name.ToString(), new ThirdControl());
+            AddTab((sender as RadButton).Name, new ThirdControl());
 
 
         }
